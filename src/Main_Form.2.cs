@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CyUSB;
 using System.Timers;
 using Ivi.Visa.Interop;
-using AnalogDevices.CSharpSDPAPI;
 
 namespace ADF4155
 {

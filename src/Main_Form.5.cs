@@ -2,15 +2,12 @@ using System;
 using System.Windows.Forms;
 using CyUSB;
 using sdpApi1;
-using sdpApi1.Generic;
 using System.Runtime.InteropServices;
 
 using System.Xml.Serialization;
 using System.Net.Sockets;
 
 using Ivi.Visa.Interop;
-using Generate5355CSV;
-using Ke2601TCMO;
 using System.Diagnostics;
 using System.Drawing;
 

@@ -20,6 +20,33 @@ namespace ADF4155
         /// length must stay at least 5.
         /// </summary>
         private static byte[] buffer = new byte[5];
+        private bool XferSuccess;
+        private USBDeviceList usbDevices;
+        private CyUSBDevice connectedDevice;
+
+        //SDP variables
+        private bool protocol;              // true = SDP, false = USB
+        private bool messageShownToUser;
+        private SdpBoard sdp;
+        private SpiSession session;
+        private I2cSession isession;
+
+        //GPIB variables
+        private ResourceManager rm;
+        private IMessage vsession;
+        private bool BleedSweepActive;
+        private bool PhaseSweepActive;
+        private string resultsFile;
+
+        //Register calculation variables
+        private uint[] Reg;
+        private uint[] Rprevious;
+        private decimal REFin, RFout, PFDFreq, N, INT, FRAC, MOD, gcd, OutputChannelSpacing, PrescalerInputFrequency;
+        private decimal HSSDFRAC1, HSSDFRAC2, HSSDMOD1, HSSDMOD2, HSSDMOD2Max, residue, actualRF;
+        private decimal RFoutMax, RFoutMin, REFinMax, PFDMax;
+        private bool usesPeriodDecimal;
+        private decimal[,] sweepSteps;
+        private int LoadIndex;
         #endregion
 
         /// <summary>
@@ -72,6 +99,7 @@ namespace ADF4155
         {
             foreach (Control subCtrl in ctrl.Controls)
             {
+                if (subCtrl == EventLog) continue;      // The log is no setting, and its many lines would shift the rest.
                 // The single | here tests every type check. The result is the same as with ||.
                 if (subCtrl is TextBox | subCtrl is CheckBox | subCtrl is NumericUpDown | subCtrl is RadioButton | subCtrl is ComboBox)
                 {
@@ -118,6 +146,7 @@ namespace ADF4155
         {
             foreach (Control subCtrl in ctrl.Controls)
             {
+                if (subCtrl == EventLog) continue;
                 if (subCtrl is TextBox | subCtrl is CheckBox | subCtrl is NumericUpDown | subCtrl is RadioButton | subCtrl is ComboBox)
                 {
                     LoadIndex++;

@@ -7,8 +7,6 @@ using System.Threading;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Security.AccessControl;
-using AD4XXX_Plugin;
-using Analog.Wireless.SDPAPI;
 using Ivi.Visa.Interop;
 
 
