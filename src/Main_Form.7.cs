@@ -323,9 +323,11 @@ namespace ADF4155
             RecalculateFromBox();
         }
 
+        // In Output mode BuildRegisters picks the divider itself, stepping through the indices.
         private void OutputDividerBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            RecalculateFromBox();
+            if (VCORadio.Checked)
+                RecalculateFromBox();
         }
 
         private void DivisionModeBox_SelectedIndexChanged(object sender, EventArgs e)

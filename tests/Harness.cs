@@ -107,8 +107,12 @@ namespace ADF4155.Tests
 
         public string Log { get { return Box("EventLog").Text; } }
 
+        /// <summary>Clicks a button as a user does, on its tab.</summary>
         public void Click(string button)
         {
+            for (Control parent = Button(button).Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage)
+                    Get<TabControl>("TabControl").SelectedTab = (TabPage)parent;
             Button(button).PerformClick();
             Application.DoEvents();
         }
