@@ -11,6 +11,7 @@ namespace ADF4155
         #region Variables
         private bool SweepActive;
         private bool HopActive;
+        private bool registersTabEntered;
         #endregion
 
         #region RegistersTab
@@ -19,8 +20,15 @@ namespace ADF4155
             get { return new TextBox[] { R0HexBox, R1HexBox, R2HexBox, R3HexBox, R4HexBox, R5HexBox, R6HexBox, R7HexBox, R8HexBox, R9HexBox, R10HexBox, R11HexBox, R12HexBox }; }
         }
 
+        /// <summary>
+        /// Mono raises Enter again at each focus move inside the tab; only the first one after
+        /// the tab was left shows the words, so that typed words stay.
+        /// </summary>
         private void RegistersTab_Enter(object sender, EventArgs e)
         {
+            if (registersTabEntered)
+                return;
+            registersTabEntered = true;
             for (int n = 0; n < 13; n++)
             {
                 HexBoxes[n].Text = Reg[n].ToString("X8");
@@ -55,6 +63,8 @@ namespace ADF4155
         /// </summary>
         private void FillMainControlsFromRegisters(object sender, EventArgs e)
         {
+            if (sender == RegistersTab)
+                registersTabEntered = false;        // Leaving the tab
             uint[] w = new uint[13];
             for (int n = 0; n < 13; n++)
             {
@@ -137,10 +147,6 @@ namespace ADF4155
             SetIndex(AuxOutputPowerBox, Field(w[6], 7, 2));
             SetIndex(RFOutputEnableBox, Field(w[6], 6, 1));
             SetIndex(RFOutputPowerBox, Field(w[6], 4, 2));
-            // A bleed other than the autoset one is taken as given.
-            if (Field(w[6], 13, 8) != BleedCurrentBox.Value)
-                BleedAutosetBox.Checked = false;
-            BleedCurrentBox.Value = Field(w[6], 13, 8);
             // Register 7
             SetIndex(LDCyclesBox, Field(w[7], 8, 2));
             SetIndex(LOLModeBox, Field(w[7], 7, 1));
@@ -223,6 +229,11 @@ namespace ADF4155
             else
                 VCOFreqBox.Text = (fundamental ? feedback : feedback * divider).ToString(frequencyFormat);
 
+            // With the frequency set, a bleed other than the autoset one is taken as given.
+            BuildRegisters();
+            if (Field(w[6], 13, 8) != BleedCurrentBox.Value)
+                BleedAutosetBox.Checked = false;
+            BleedCurrentBox.Value = Field(w[6], 13, 8);
             BuildRegisters();
             log("Main controls updated from the register words.");
         }

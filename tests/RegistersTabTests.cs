@@ -11,7 +11,11 @@ namespace ADF4155.Tests
             h.Get<TabControl>("TabControl").SelectedTab = h.Get<TabPage>("RegistersTab");
             Application.DoEvents();
             for (int n = 0; n < words.Length; n++)
+            {
+                h.Box("R" + n + "HexBox").Focus();
                 h.Type("R" + n + "HexBox", words[n]);
+            }
+            h.Button("UpdateWithoutWriteButton").Focus();
         }
 
         [Fact]
@@ -38,6 +42,7 @@ namespace ADF4155.Tests
                 uint[] shown = h.Shown();
                 Assert.Equal(new uint[] { 0x410, 0x186A001, 0xEA60002, 0x33, 0x30020884, 5, 0xA702D076 }, new[] { shown[0], shown[1], shown[2], shown[3], shown[4], shown[5], shown[6] });
                 Assert.Equal(3, h.Get<NumericUpDown>("PhaseValueBox").Value);
+                Assert.True(h.Get<CheckBox>("BleedAutosetBox").Checked);          // 22 is the autoset bleed at 2000 MHz
                 Assert.Contains("Main controls updated from the register words.", h.Log);
             });
         }
@@ -58,7 +63,8 @@ namespace ADF4155.Tests
                 Assert.Equal("2050.000001490116119384765625", h.Box("VCOFreqBox").Text);
                 uint[] shown = h.Shown();
                 Assert.Equal(new uint[] { 0x140, 0x8000001, 0x42, 0x13, 0x30008884 }, new[] { shown[0], shown[1], shown[2], shown[3], shown[4] });
-                Assert.Equal(0xA722F076u & ~(0xFFu << 13), shown[6] & ~(0xFFu << 13));
+                Assert.Equal(0xA722F076u, shown[6]);                              // bleed 23, not the autoset 69
+                Assert.False(h.Get<CheckBox>("BleedAutosetBox").Checked);
             });
         }
 
