@@ -71,7 +71,6 @@ namespace ADF4155
 
             bool adf4155 = ADF4155.Checked;
             bool adf5355 = ADF5355U1.Checked || ADF5355U2.Checked || ADF5355U4.Checked;
-            bool readbackFields = ADF4355.Checked || ADF4355_1.Checked || ADF4355_2.Checked || adf5355;
             bool vcoBias = ADF4355_1.Checked || ADF4355_2.Checked || ADF4355_3.Checked || adf5355;
 
             // Fields of the ADF4155 only
@@ -92,8 +91,6 @@ namespace ADF4155
             VCOSelectBox.Visible = label27.Visible = adf5355;
             VCOBandSelectBox.Visible = label106.Visible = adf5355;
             Register10Group.Visible = adf5355;
-            FMCWSweepGroup.Visible = adf5355;
-            TestmodesGroup.Visible = readbackFields;
 
             // ADF5355-U4 and ADF4355-2 extras
             DitherPanel.Visible = ADF5355U4.Checked;
@@ -102,12 +99,14 @@ namespace ADF4155
             BandSelectClockModeBox.Visible = BandSelectModeLabel.Visible = !ADF5355U4.Checked;
             ADF4355_2_PhaseSweepButton.Visible = ADF4355_2.Checked;
 
-            // Fields every part reads
+            // Fields every part reads, and the functions of the Sweep and Other Functions tabs
             Register0Group.Visible = true;
             Register5ExtendedGroup.Visible = true;
             Register7Group.Visible = true;
             FeedbackSelectBox.Visible = label17.Visible = true;
             BleedSweepGroup.Visible = true;
+            FMCWSweepGroup.Visible = true;
+            TestmodesGroup.Visible = true;
             TCMOgroup.Visible = true;
 
             // The ADF5355 always uses HSSD and takes its frequency from the VCO box.

@@ -41,6 +41,16 @@ namespace ADF4155.Tests
         }
 
         [Fact]
+        public void AHelpLinkOpensItsPageOrTheLogSaysWhyNot()
+        {
+            Harness.Run(h =>
+            {
+                h.Get<ToolStripMenuItem>("websiteStripMenuItem").PerformClick();
+                Assert.Matches(@"(Opened|No browser could be started for) https://pll-vendor\.example/plls", h.Log);
+            });
+        }
+
+        [Fact]
         public void ResetGivesThePartItsDefaultsAgain()
         {
             Harness.Run(h =>
