@@ -303,9 +303,12 @@ namespace ADF4155
             RecalculateFromBox();
         }
 
+        // MODBox shows the MOD that BuildRegisters works out, which would rebuild from inside
+        // itself; only a MOD box the user can type into recomputes.
         private void MODBox_TextChanged(object sender, EventArgs e)
         {
-            RecalculateFromBox();
+            if (MODBox.Enabled)
+                RecalculateFromBox();
         }
 
         /// <summary>
