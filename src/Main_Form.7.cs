@@ -42,6 +42,16 @@ namespace ADF4155
             HSSDFRAC1Box.Enabled = manual;
             HSSDFRAC2Box.Enabled = manual;
             HSSDMOD2Box.Enabled = manual;
+            // BuildRegisters shows its numbers through Text, which under Mono leaves Value behind;
+            // the manual numbers start from what the boxes show.
+            if (manual)
+            {
+                decimal[] shown = { decimal.Parse(HSSDINTBox.Text), decimal.Parse(HSSDFRAC1Box.Text), decimal.Parse(HSSDFRAC2Box.Text), decimal.Parse(HSSDMOD2Box.Text) };
+                HSSDINTBox.Value = shown[0];
+                HSSDFRAC1Box.Value = shown[1];
+                HSSDFRAC2Box.Value = shown[2];
+                HSSDMOD2Box.Value = shown[3];
+            }
             BuildRegisters();
         }
         #endregion

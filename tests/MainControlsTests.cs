@@ -153,10 +153,14 @@ namespace ADF4155.Tests
         {
             Harness.Run(h =>
             {
+                h.Type("VCOFreqBox", "2000");
                 h.Combo("DivisionModeBox").SelectedIndex = 1;
+                uint[] automatic = h.Shown();
                 ToolStripMenuItem manual = h.Get<ToolStripMenuItem>("switchToManualRFCalculationsControlsToolStripMenuItem");
                 manual.PerformClick();
                 Assert.True(manual.Checked);
+                // The boxes show the automatic numbers, so ticking changes no word.
+                Assert.Equal(automatic, h.Shown());
                 Assert.True(h.Get<NumericUpDown>("HSSDMOD2Box").Enabled);
                 h.Get<NumericUpDown>("HSSDMOD2Box").Value = 5;
                 h.Get<NumericUpDown>("HSSDFRAC2Box").Value = 2;
