@@ -43,7 +43,8 @@ namespace ADF4155
             HSSDFRAC2Box.Enabled = manual;
             HSSDMOD2Box.Enabled = manual;
             // BuildRegisters shows its numbers through Text, which under Mono leaves Value behind;
-            // the manual numbers start from what the boxes show.
+            // the manual numbers start from what the boxes show. All four are read first, as each
+            // Value set rebuilds and rewrites the other boxes' Text.
             if (manual)
             {
                 decimal[] shown = { decimal.Parse(HSSDINTBox.Text), decimal.Parse(HSSDFRAC1Box.Text), decimal.Parse(HSSDFRAC2Box.Text), decimal.Parse(HSSDMOD2Box.Text) };
