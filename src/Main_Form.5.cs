@@ -243,7 +243,9 @@ namespace ADF4155
 
             // MOD is the PFD divided by the channel spacing, scaled by 1000 and rounded. For
             // example, a PFD of 61.44 and a spacing of 10 give MOD = 6144. A spacing of zero
-            // throws here, and nothing in this method catches it.
+            // leaves the words as they were.
+            if (OutputChannelSpacing == 0)
+                return;
             MOD = (Math.Round(1000 * (PFDFreq / OutputChannelSpacing), 0, MidpointRounding.AwayFromZero));
             // FRAC is the fractional part of N scaled by MOD and rounded, so N is only matched to
             // within one MOD step. For example, 0.5 × 6144 gives 3072.
@@ -315,14 +317,14 @@ namespace ADF4155
             // Calculate actual RF frequency from above settings
             actualRF = (INT + ((HSSDFRAC1 + HSSDFRAC2 / HSSDMOD2)) / HSSDMOD1) * PFDFreq;           
             // The actual frequency is rebuilt from INT, FRAC1, FRAC2 and MOD2 as they will be
-            // written, then divided by the output divider.
-            actualRF = actualRF / Convert.ToInt16(Math.Pow(2, OutputDividerBox.SelectedIndex));
+            // written, then divided by the output divider: here, or below for the listed variants.
+            if (!(ADF5355U1.Checked == true || ADF5355U2.Checked == true || ADF4355_1.Checked == true || ADF4355_2.Checked == true || ADF4355_3.Checked == true || ADF5355U4.Checked == true))
+                actualRF = actualRF / Convert.ToInt16(Math.Pow(2, OutputDividerBox.SelectedIndex));
 
             // N is reassigned here, and the bleed calculation further down uses this N.
             N = (INT + ((HSSDFRAC1 + HSSDFRAC2 / HSSDMOD2) / HSSDMOD1));
-            // For the listed variants the frequency is divided by the output divider a second
-            // time.
-            if(ADF5355U1.Checked == true || ADF5355U2.Checked == true || ADF4355_1.Checked == true || ADF4355_2.Checked == true || ADF4355_3.Checked == true || ADF5355U4.Checked==true)//Account for ADF5355 extra divider
+            // For the listed variants the frequency is divided by the output divider here.
+            if(ADF5355U1.Checked == true || ADF5355U2.Checked == true || ADF4355_1.Checked == true || ADF4355_2.Checked == true || ADF4355_3.Checked == true || ADF5355U4.Checked==true)//Account for ADF5355 divider
             	actualRF = actualRF / Convert.ToInt16(DivBox.Text);
             
             // display HSSD modulus and divider 

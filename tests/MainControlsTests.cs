@@ -76,6 +76,11 @@ namespace ADF4155.Tests
                 Assert.Equal(1, h.Combo("DivisionModeBox").SelectedIndex);
                 Assert.Equal(1678542233u, h.Shown()[9]);
                 Assert.Equal(1292u, h.Shown()[12]);
+                // The output divider is applied once: 4000 / 2.
+                h.Combo("OutputDividerBox").SelectedIndex = 1;
+                h.Type("VCOFreqBox", "4000");
+                Assert.Equal(2000M, decimal.Parse(h.Box("RFoutBox").Text));
+                Assert.Equal("2000.000000000000000", h.Box("HSSDRFoutBox").Text);
             });
         }
 
@@ -129,6 +134,10 @@ namespace ADF4155.Tests
                 h.Type("VCOChannelSpacingBox", "0");
                 h.Get<RadioButton>("OutputRadio").Checked = true;
                 h.Type("RFOutFreqBox", "");
+                Assert.Equal(before, h.Shown());
+                // The output spacing is now 0 too; another control rebuilding leaves them as well.
+                h.Type("RFOutFreqBox", "1850");
+                h.Get<CheckBox>("RefDoublerBox").Checked = true;
                 Assert.Equal(before, h.Shown());
             });
         }
