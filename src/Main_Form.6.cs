@@ -489,8 +489,8 @@ namespace ADF4155
         /// <summary>
         /// Runs on the UI thread until bleed value 255 or until Stop. Stop is only seen during the
         /// DoEvents inside GPIBdelay. Each row holds the bleed value and four marker readings in
-        /// offset order A to D, matching the header. A parse or GPIB failure throws out of the loop
-        /// and leaves the writer open.
+        /// offset order A to D, matching the header. A parse or GPIB failure throws out of the loop;
+        /// the file is closed with the rows written so far.
         /// </summary>
         private void BleedSweepStartButton_Click(object sender, EventArgs e)
         {
@@ -506,74 +506,80 @@ namespace ADF4155
 
             //Create a stream writer to write results to file
             StreamWriter sw = new StreamWriter(resultsFile, true);
-            //Header line
-            sw.Write("BleedValue");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetABox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetBBox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetCBox.Text + "kHz");
-            sw.Write(",");
-            sw.Write(BleedSweepOffsetDBox.Text + "kHz");
-            sw.Write("\r\n");
-
-            log("Switching to SSA mode.");
-            vsession.WriteString("INST:SEL PNO");
-            vsession.WriteString("INST:NSEL 20");
-
-            // The 255 check sits inside the loop so that value 255 is measured before stopping.
-            // The Value++ happens only below 255, which stays within a NumericUpDown maximum of
-            // 255.
-            while (BleedSweepValueBox.Value <= 255 & BleedSweepActive == true)
+            try
             {
-                log("Now programming bleed value " + (BleedSweepValueBox.Value.ToString()) + "...");
-                sw.Write(BleedSweepValueBox.Value.ToString() + ",");
-                WriteR6Button.PerformClick();
+                //Header line
+                sw.Write("BleedValue");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetABox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetBBox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetCBox.Text + "kHz");
+                sw.Write(",");
+                sw.Write(BleedSweepOffsetDBox.Text + "kHz");
+                sw.Write("\r\n");
 
-                vsession.WriteString(":INIT:CONT ON;");
-                log("Waiting 8 seconds.");
-                // Eight seconds of settling time per step. Four markers at 0.8 s each add about
-                // 11.2 s per bleed value.
-                GPIBdelay(8000);
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetABox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                meas = Double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetABox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
-                sw.Write(meas + ",");
+                log("Switching to SSA mode.");
+                vsession.WriteString("INST:SEL PNO");
+                vsession.WriteString("INST:NSEL 20");
 
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetBBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                meas = Double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetBBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
-                sw.Write(meas + ",");
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetCBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                meas = Double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetCBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
-                sw.Write(meas + ",");
-
-                vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetDBox.Text + "kHz;:Calc:Mark:y?");
-                GPIBdelay(800);
-                meas = Double.Parse(vsession.ReadString(1000));
-                log(BleedSweepOffsetDBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
-                sw.Write(meas + "\r\n");
-                //Increment to next sweep
-                if (BleedSweepValueBox.Value == 255)
+                // The 255 check sits inside the loop so that value 255 is measured before stopping.
+                // The Value++ happens only below 255, which stays within a NumericUpDown maximum of
+                // 255.
+                while (BleedSweepValueBox.Value <= 255 & BleedSweepActive == true)
                 {
-                    BleedSweepActive = false;
+                    log("Now programming bleed value " + (BleedSweepValueBox.Value.ToString()) + "...");
+                    sw.Write(BleedSweepValueBox.Value.ToString() + ",");
+                    WriteR6Button.PerformClick();
+
+                    vsession.WriteString(":INIT:CONT ON;");
+                    log("Waiting 8 seconds.");
+                    // Eight seconds of settling time per step. Four markers at 0.8 s each add about
+                    // 11.2 s per bleed value.
+                    GPIBdelay(8000);
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetABox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    meas = Double.Parse(vsession.ReadString(1000));
+                    log(BleedSweepOffsetABox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
+                    sw.Write(meas + ",");
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetBBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    meas = Double.Parse(vsession.ReadString(1000));
+                    log(BleedSweepOffsetBBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
+                    sw.Write(meas + ",");
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetCBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    meas = Double.Parse(vsession.ReadString(1000));
+                    log(BleedSweepOffsetCBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
+                    sw.Write(meas + ",");
+
+                    vsession.WriteString(":Calc:Mark:x " + BleedSweepOffsetDBox.Text + "kHz;:Calc:Mark:y?");
+                    GPIBdelay(800);
+                    meas = Double.Parse(vsession.ReadString(1000));
+                    log(BleedSweepOffsetDBox.Text + " kHz: " + meas.ToString() + " dBc/Hz");
+                    sw.Write(meas + "\r\n");
+                    //Increment to next sweep
+                    if (BleedSweepValueBox.Value == 255)
+                    {
+                        BleedSweepActive = false;
+                    }
+                    else
+                    {
+                        BleedSweepValueBox.Value++;
+                    }
                 }
-                else
-                {
-                    BleedSweepValueBox.Value++;
-                }
+                // Reset to 0 after a stop or after completion, so the next start begins at 0 unless
+                // the user edits the value.
+                BleedSweepValueBox.Value = 0;
+                log("Bleed sweep finished.");
             }
-            // Reset to 0 after a stop or after completion, so the next start begins at 0 unless
-            // the user edits the value.
-            BleedSweepValueBox.Value = 0;
-            log("Bleed sweep finished.");
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
         }
 
         /// <summary>
@@ -712,8 +718,7 @@ namespace ADF4155
         /// <summary>
         /// Finds the carrier with three successive peak searches: 50 MHz span, then 1 MHz, then 10
         /// kHz, each centred on the previous peak. It then works back to REFin. A GPIB failure is
-        /// logged and measFreq stays 0 or keeps the last good peak, yet the calculation, the
-        /// optional memory write and the copy still run.
+        /// logged, and then nothing is worked out, written or copied.
         /// </summary>
         private void TCMOGPIBConnectMeasureButton_Click(object sender, EventArgs e)
         {
@@ -771,6 +776,7 @@ namespace ADF4155
                 catch
                 {
                     log("Problem with GPIB.");
+                    return;
                 }
             }
             else
@@ -944,6 +950,8 @@ namespace ADF4155
                     PhaseValueBox.Value++;
                     GPIBdelay(1000);
                 }
+                PhaseSweepActive = false;
+                ADF4355_2_PhaseSweepButton.Text = "Sweep";
             }
             else
             {

@@ -76,6 +76,19 @@ namespace ADF4155.Tests
         [Fact]
         public void ATCMOMeasurementGivesREFinFromTheAnalysersCentre()
         {
+            // No analyser at the address: nothing is worked out or written to the memory.
+            Harness.Run(h =>
+            {
+                h.Connect(true);
+                h.Get<RadioButton>("TCMOGPIBRadio").Checked = true;
+                h.Get<CheckBox>("TCMOGPIBWriteToEEPROMBox").Checked = true;
+                h.Combo("GPIBaddressBox").SelectedIndex = -1;
+                Harness.Answer = DialogResult.Yes;
+                h.Click("TCMOGPIBConnectMeasureButton");
+                Assert.Equal(124.911461M, h.Get<NumericUpDown>("ActualREFinWriteBox").Value);
+                Assert.DoesNotContain("I2C wrote", h.Console.ToString());
+                Assert.DoesNotContain("Actual REFin frequency", h.Log);
+            });
             Harness.Run(h =>
             {
                 h.Get<RadioButton>("TCMOGPIBRadio").Checked = true;
@@ -90,6 +103,15 @@ namespace ADF4155.Tests
         public void ABleedSweepFrom255WritesOneRowOfFourReadings()
         {
             string file = Path.GetTempFileName();
+            // With no analyser connected the sweep fails, and the file still gets its header.
+            Harness.Run(h =>
+            {
+                h.Set("resultsFile", file);
+                h.Button("BleedSweepStartButton").Enabled = true;
+                Assert.Throws<NullReferenceException>(() => h.Click("BleedSweepStartButton"));
+            });
+            Assert.Equal("BleedValue,1kHz,10kHz,50kHz,100kHz", File.ReadAllText(file).TrimEnd());
+            File.WriteAllText(file, "");
             Harness.Run(h =>
             {
                 h.Connect(true);
