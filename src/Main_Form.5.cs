@@ -85,9 +85,12 @@ namespace ADF4155
         	{
         		if (OutputRadio.Checked == true) // Output Frequency - Fo calculation from generated output
 				{
-						RFout = Convert.ToDecimal(RFOutFreqBox.Text);
-						// If the spacing box does not parse, the empty catch leaves the previous
-						// spacing in place.
+						// If a box does not parse, its empty catch leaves the previous value in place.
+						try
+                        {
+                            RFout = Convert.ToDecimal(RFOutFreqBox.Text);
+                        }
+                        catch { }
 						try
                         {
                             OutputChannelSpacing = Convert.ToDecimal(OutputChannelSpacingBox.Text);
@@ -147,8 +150,12 @@ namespace ADF4155
         {
         	if (OutputRadio.Checked == true) // Output Frequency - Fo calculation from generated output
 				{
-					RFout = Convert.ToDecimal(RFOutFreqBox.Text);
-					OutputChannelSpacing = Convert.ToDecimal(OutputChannelSpacingBox.Text);
+					try
+                    {
+                        RFout = Convert.ToDecimal(RFOutFreqBox.Text);
+                        OutputChannelSpacing = Convert.ToDecimal(OutputChannelSpacingBox.Text);
+                    }
+                    catch { }
 					// Output divider setting based on output frequency
 					if (RFout >= 3200)
 					{

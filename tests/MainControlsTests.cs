@@ -135,8 +135,7 @@ namespace ADF4155.Tests
                 h.Get<RadioButton>("OutputRadio").Checked = true;
                 h.Type("RFOutFreqBox", "");
                 Assert.Equal(before, h.Shown());
-                // The output spacing is now 0 too; another control rebuilding leaves them as well.
-                h.Type("RFOutFreqBox", "1850");
+                // So does another control rebuilding them, with that box empty and the output spacing now 0.
                 h.Get<CheckBox>("RefDoublerBox").Checked = true;
                 Assert.Equal(before, h.Shown());
             });
