@@ -19,7 +19,7 @@ namespace ADF4155
 		/// Wires nearly every setting's change event to CallBuildRegisters; many controls start
 		/// hidden.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeMainControlsGroups()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ADF4155.Main_Form));
 			this.VCOSelectBox.Items.AddRange(new object[] {

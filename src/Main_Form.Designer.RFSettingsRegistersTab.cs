@@ -14,7 +14,7 @@ namespace ADF4155
         /// <summary>
         /// Values are set before handlers attach, so no register rebuild fires here.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeRFSettingsAndRegistersTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.HSSDDivisionPanel.Controls.Add(this.NvalueWarningIcon);

@@ -6,7 +6,7 @@ namespace ADF4155
         /// Finishes the Other Functions tab, lays out the register panel, event log, warnings and
         /// GPIO panels on the form itself, then resumes the layout that InitializeComponent suspended.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRegisterPanelAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.SDTestmodesBox.Items.AddRange(new object[] {

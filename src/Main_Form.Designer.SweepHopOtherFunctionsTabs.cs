@@ -15,7 +15,7 @@ namespace ADF4155
         /// <summary>
         /// Lays out the Sweep and Other Functions tabs; extended register groups start hidden.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSweepHopAndOtherFunctionsTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.SweepHopTab.Controls.Add(this.Register7ExtendedGroup);

@@ -1166,10 +1166,10 @@ namespace ADF4155
             // 
             this.VCOSelectBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VCOSelectBox.FormattingEnabled = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeMainControlsGroups();
+            InitializeRFSettingsAndRegistersTab();
+            InitializeSweepHopAndOtherFunctionsTabs();
+            InitializeRegisterPanelAndForm();
         }
 
         private System.ComponentModel.IContainer components = null;
