@@ -2,14 +2,7 @@ using System;
 using System.Windows.Forms;
 using CyUSB;
 using sdpApi1;
-using System.Runtime.InteropServices;
-
-using System.Xml.Serialization;
-using System.Net.Sockets;
-
-using Ivi.Visa.Interop;
 using System.Diagnostics;
-using System.Drawing;
 
 namespace ADF4155
 {

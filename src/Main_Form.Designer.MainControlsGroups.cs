@@ -1,15 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Threading;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Security.AccessControl;
-using Ivi.Visa.Interop;
-
-
 
 namespace ADF4155
 {

@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using CyUSB;
-using System.Timers;
-using Ivi.Visa.Interop;
 
 namespace ADF4155
 {

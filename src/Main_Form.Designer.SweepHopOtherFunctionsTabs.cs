@@ -1,12 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Resources;
 using System.Windows.Forms;
-using System.Reflection.Emit;
-using Ivi.Visa.Interop;
 
 namespace ADF4155
 {

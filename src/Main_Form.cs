@@ -3,8 +3,6 @@ namespace ADF4155
     using System;
     using System.Windows.Forms;
     using CyUSB;
-    using Ivi.Visa.Interop;
-    using sdpApi1;
 
     public partial class Main_Form : Form
     {
