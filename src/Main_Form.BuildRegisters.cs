@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CyUSB;
 using sdpApi1;
 using System.Diagnostics;
 
@@ -27,7 +26,7 @@ namespace ADF4155
                 // entry in the box no longer shuts the program down.
                 usesPeriodDecimal = true;
             }
-            catch (System.FormatException ex)
+            catch (System.FormatException)
             {
                 //Checks if we've already passed this try once. If so, it shouldn't close.
                 if (usesPeriodDecimal == false)
@@ -52,8 +51,8 @@ namespace ADF4155
                     {
                         if (connectedDevice != null)
                         {
-                            ((CyUSBDevice)connectedDevice).Reset();
-                            ((USBDevice)connectedDevice).Dispose();
+                            connectedDevice.Reset();
+                            connectedDevice.Dispose();
                         }                        
                     }
                     catch { }
@@ -239,7 +238,7 @@ namespace ADF4155
 
             // The cast to uint drops the fractional part, which keeps INT at or below N. For
             // example, N = 32.5 gives INT = 32.
-            INT = (Decimal)(uint)N;  //INT part of N    //Clip off decimal
+            INT = (uint)N;  //INT part of N    //Clip off decimal
 
             // MOD is the PFD divided by the channel spacing, scaled by 1000 and rounded. For
             // example, a PFD of 61.44 and a spacing of 10 give MOD = 6144. A spacing of zero
@@ -567,14 +566,14 @@ namespace ADF4155
                             // rounds to the nearest integer, with halves going to the even number.
                             // A result that does not fit in Int16 throws and is swallowed, which
                             // leaves the box unchanged.
-                            cpScale = (double)4 * Convert.ToDouble(ChargePumpCurrentBox.Text) / (double)N;    // From ADF4355 datasheet: CEQUIV = ICP / 4 * N | rcp = 6 / cpScale, where rcp is the resistance for the user_quadr_pump 
-                            BleedCurTemp = Convert.ToInt16(cpScale / (double)0.00375);       // 0.00375 = 15 / 4000  from ADF EE note 400           From all ADF PLL datasheets: "I = 3.75 * BLEED[7:0] μA"
+                            cpScale = 4 * Convert.ToDouble(ChargePumpCurrentBox.Text) / (double)N;    // From ADF4355 datasheet: CEQUIV = ICP / 4 * N | rcp = 6 / cpScale, where rcp is the resistance for the user_quadr_pump 
+                            BleedCurTemp = Convert.ToInt16(cpScale / 0.00375);       // 0.00375 = 15 / 4000  from ADF EE note 400           From all ADF PLL datasheets: "I = 3.75 * BLEED[7:0] μA"
                         }
                         else
                         {
                             // For ADF4155 the factor is 6 and the step is 4.
-                            cpScale = (double)6 * Convert.ToDouble(ChargePumpCurrentBox.Text) / (double)N;    // SoftwareUser_Document_ADF4155.pdf Rev 0, Table 12 for datasheet could be mistaken. It could sit on the same 4V op amp as other PLL systems
-                            BleedCurTemp = Convert.ToInt16(cpScale / (double)0.004);          // 0.004 = 16 / 4000 
+                            cpScale = 6 * Convert.ToDouble(ChargePumpCurrentBox.Text) / (double)N;    // SoftwareUser_Document_ADF4155.pdf Rev 0, Table 12 for datasheet could be mistaken. It could sit on the same 4V op amp as other PLL systems
+                            BleedCurTemp = Convert.ToInt16(cpScale / 0.004);          // 0.004 = 16 / 4000 
                         }              
 
                         // The bleed field holds 8 bits, so any code above 255 is clipped to 255.
@@ -599,7 +598,7 @@ namespace ADF4155
             }
             else        // Same as above, but different scale and different charge pump resistor
             {
-                TotalBleedLabel.Text = "= " + ((double)BleedCurrentBox.Value * (double)4).ToString() + " µA";
+                TotalBleedLabel.Text = "= " + ((double)BleedCurrentBox.Value * 4).ToString() + " µA";
             }
 
             // TSync if using timed sync option

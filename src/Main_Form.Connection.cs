@@ -141,8 +141,8 @@ namespace ADF4155
             {
                 if (connectedDevice != null)
                 {
-                    ((CyUSBDevice)connectedDevice).Reset();
-                    ((USBDevice)connectedDevice).Dispose();
+                    connectedDevice.Reset();
+                    connectedDevice.Dispose();
                 }
             }
             catch { }

@@ -12,7 +12,7 @@ namespace ADF4155
 		/// </summary>
 		private void InitializeMainControlsGroups()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ADF4155.Main_Form));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
 			this.VCOSelectBox.Items.AddRange(new object[] {
 				"0000 - All off",
 				"0001 - VCO D",

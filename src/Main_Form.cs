@@ -16,7 +16,7 @@ namespace ADF4155
             // double, which holds this integer exactly.
             this.HSSDMOD2Max = ((decimal) Math.Pow(2.0, 24.0)) - 1M;
             // 1 << 24 = 16777216, one more than HSSDMOD2Max.
-            this.HSSDMOD1 = (decimal) (1L << 24);
+            this.HSSDMOD1 = 1L << 24;
             // -1 marks that no index has been loaded yet.
             this.LoadIndex = -1;
             this.Reg = new uint[13];
