@@ -1012,7 +1012,7 @@ namespace ADF4155
             this.UpdateWithoutWriteButton.TabIndex = 41;
             this.UpdateWithoutWriteButton.Text = "Update Main Controls without Writing";
             this.UpdateWithoutWriteButton.UseVisualStyleBackColor = true;
-            this.UpdateWithoutWriteButton.Click += new System.EventHandler(this.TestFillButton_Click);
+            this.UpdateWithoutWriteButton.Click += new System.EventHandler(this.UpdateWithoutWriteButton_Click);
             // 
             // WriteR6HexButton
             // 

@@ -35,7 +35,7 @@ namespace ADF4155
             }
         }
 
-        private void TestFillButton_Click(object sender, EventArgs e)
+        private void UpdateWithoutWriteButton_Click(object sender, EventArgs e)
         {
             FillMainControlsFromRegisters(sender, e);
         }
